@@ -1,0 +1,6 @@
+namespace JobManagement.Security
+{
+    public enum PriviligesAttributes
+    {
+    }
+}

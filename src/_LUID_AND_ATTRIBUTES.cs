@@ -1,0 +1,9 @@
+using System.Runtime.InteropServices;
+
+namespace JobManagement.Security
+{
+    [StructLayout(LayoutKind.Sequential, Size = 12)]
+    public struct _LUID_AND_ATTRIBUTES
+    {
+    }
+}
