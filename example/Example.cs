@@ -14,13 +14,10 @@ unsafe
     luid.op_Implicit(&luidRecord);
     Console.WriteLine($"record now flags {l[2]}");
 
-    var sidRecord = new _SID_AND_ATTRIBUTES();
-    var s = (int*)&sidRecord;
-    s[0] = 0x4000;
-    s[1] = 7;
+    var sidRecord = new _SID_AND_ATTRIBUTES { Sid = 0x4000, Attributes = 7 };
     var sid = new SidAndAttributes(&sidRecord);
     Console.WriteLine($"read SID {sid.Sid}, flags {sid.Attributes}");
     sid.Attributes = (SidGroupAttributes)4;
     sid.op_Implicit(&sidRecord);
-    Console.WriteLine($"record now flags {s[1]}");
+    Console.WriteLine($"record now flags {sidRecord.Attributes}");
 }

@@ -1,9 +1,8 @@
-using System.Runtime.InteropServices;
-
 namespace JobManagement.Security
 {
-    [StructLayout(LayoutKind.Sequential, Size = 8)]
     public struct _SID_AND_ATTRIBUTES
     {
+        public nint Sid;
+        public int Attributes;
     }
 }

@@ -28,11 +28,9 @@ namespace JobManagement.Security
         [Fact]
         public void ReadsSidRecord()
         {
-            var record = new _SID_AND_ATTRIBUTES();
-            *(int*)&record = 0x12345678;
-            *(int*)((byte*)&record + 4) = 7;
+            var record = new _SID_AND_ATTRIBUTES { Sid = nint.MaxValue, Attributes = 7 };
             var value = new SidAndAttributes(&record);
-            Assert.Equal(0x12345678, value.Sid);
+            Assert.Equal(nint.MaxValue, value.Sid);
             Assert.Equal((SidGroupAttributes)7, value.Attributes);
         }
 
@@ -40,10 +38,10 @@ namespace JobManagement.Security
         public void WritesSidRecord()
         {
             var record = new _SID_AND_ATTRIBUTES();
-            var value = new SidAndAttributes { Sid = 0x1000, Attributes = (SidGroupAttributes)4 };
+            var value = new SidAndAttributes { Sid = nint.MaxValue, Attributes = (SidGroupAttributes)4 };
             Assert.True(value.op_Implicit(&record) == &record);
-            Assert.Equal(0x1000, *(int*)&record);
-            Assert.Equal(4, *(int*)((byte*)&record + 4));
+            Assert.Equal(nint.MaxValue, record.Sid);
+            Assert.Equal(4, record.Attributes);
         }
     }
 }
