@@ -14,16 +14,16 @@ namespace JobManagement.Security
         /// </summary>
         public SidAndAttributes(_SID_AND_ATTRIBUTES* nativeSidAndAttribute)
         {
-            sid = *(nint*)nativeSidAndAttribute;
-            attributes = (SidGroupAttributes)(*(int*)((byte*)nativeSidAndAttribute + sizeof(nint)));
+            sid = nativeSidAndAttribute->Sid;
+            attributes = (SidGroupAttributes)nativeSidAndAttribute->Attributes;
         }
         /// <summary>
         /// Overwrites the caller's record in place and returns that same pointer.
         /// </summary>
         public _SID_AND_ATTRIBUTES* op_Implicit(_SID_AND_ATTRIBUTES* nativeSidAndAttribute)
         {
-            *(nint*)nativeSidAndAttribute = sid;
-            *(int*)((byte*)nativeSidAndAttribute + sizeof(nint)) = (int)attributes;
+            nativeSidAndAttribute->Sid = sid;
+            nativeSidAndAttribute->Attributes = (int)attributes;
             return nativeSidAndAttribute;
         }
     }
